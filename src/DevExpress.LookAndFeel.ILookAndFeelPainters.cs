@@ -27,7 +27,7 @@ namespace DevExpress.LookAndFeel {
 		HeaderObjectPainter				Header { get;}
 
 		/// <summary>
-		/// Gets the SortedArrow object painter
+		/// Gets the SortedShape object painter
 		/// </summary>
 		ObjectPainter					SortedShape { get;}
 
